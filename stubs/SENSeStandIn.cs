@@ -1,6 +1,6 @@
 // Stand-in for the instrument's COM automation server, which needs Windows COM and the instrument
 // and so can't run here. It hands the calling program the SENSe subsystem's objects, each keeping
-// what is written to it and handing it back; it checks nothing, as the instrument would.
+// what is written to it and handing it back. It checks nothing: range checks belong to the instrument.
 namespace TR1300Lib
 {
     public class SENSeStandIn : ISCPI_SENSe
